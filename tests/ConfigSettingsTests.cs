@@ -1,7 +1,8 @@
 using System;
 using System.Globalization;
 using System.IO;
-using BepInEx.Configuration;
+using System.Text.RegularExpressions;
+using CombatOverhaul.Example;
 using CombatOverhaul.Utilities;
 using Xunit;
 
@@ -15,12 +16,26 @@ namespace CombatOverhaul.Tests
 
         public void Dispose() => Directory.Delete(_gameFolder, true);
 
-        private void Start() => ConfigSettings.Bind(new ConfigFile(ConfigPath, true));
+        private void Start() => Assert.Equal(0, Program.Main(new[] { _gameFolder }));
 
         private void Save(string text)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(ConfigPath));
             File.WriteAllText(ConfigPath, text);
+        }
+
+        [Fact]
+        public void FirstStartWritesEverySettingWithItsDefault()
+        {
+            Start();
+
+            var written = File.ReadAllText(ConfigPath).Replace("\r", "");
+            Assert.Equal(13, Regex.Matches(written, @"^\[\w+\]$", RegexOptions.Multiline).Count);
+            Assert.Equal(72, Regex.Matches(written, @"^# Default value: .+\n(# Acceptable range: .+\n)?\w+ = ", RegexOptions.Multiline).Count);
+            Assert.Contains("# Recommended: -50\n# Default value: -50\n# Acceptable range: -100 to 0\nMinimumStamina = -50\n", written);
+            Assert.Equal(-50f, ConfigSettings.MinimumStamina.Value);
+            Assert.Equal(0.5f, ConfigSettings.DefaultFlankingAngle.Value);
+            Assert.Equal(0.259f, ConfigSettings.KnivesFlankingAngle.Value);
         }
 
         [Fact]
