@@ -74,9 +74,9 @@ namespace CombatOverhaul.Tests
             Assert.Equal(2f, ConfigSettings.BattleaxesSpecialStaggerBonus.Value);
             Assert.Equal(4f, ConfigSettings.StaggerResetTimer.Value);
             Assert.Equal(1.2f, ConfigSettings.CounterDamageBonus.Value);
-            var written = File.ReadAllText(ConfigPath);
-            Assert.Contains("MinimumStamina = 0\n", written.Replace("\r", ""));
-            Assert.Contains("SpecialStaggerBonus = 2\n", written.Replace("\r", ""));
+            var written = File.ReadAllText(ConfigPath).Replace("\r", "");
+            Assert.Contains("MinimumStamina = 0\n", written);
+            Assert.Contains("SpecialStaggerBonus = 2\n", written);
         }
     }
 }
