@@ -15,13 +15,11 @@ namespace BepInEx.Configuration
         private readonly Dictionary<(string Section, string Key), ConfigEntryBase> _entries = new Dictionary<(string, string), ConfigEntryBase>();
         private readonly List<ConfigEntryBase> _bindOrder = new List<ConfigEntryBase>();
 
-        public ConfigFile(string configPath, bool saveOnInit)
+        public ConfigFile(string configPath)
         {
             ConfigFilePath = configPath;
             if (File.Exists(configPath))
                 Load();
-            if (saveOnInit)
-                Save();
         }
 
         public string ConfigFilePath { get; }
